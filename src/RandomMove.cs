@@ -40,19 +40,19 @@ public class RandomMove : MonoBehaviour
 		}
 		// Translate defaults to local space, so rotation or parent scale changes the real path.
 		// With speed 0.3, each axis moves at most 2 * 0.3 / 15 = 0.04 units per second.
-		this.transform.Translate(new Vector3(this.randomX, this.randomY, (float)0) * (this.moveSpeed / 15f) * Time.deltaTime);
+		this.transform.Translate(new Vector3(this.randomX, this.randomY, 0) * (this.moveSpeed / 15f) * Time.deltaTime);
 		// Flipping while still past an edge can flip back next frame; the clamps below keep the
 		// position inside.
-		if ((this.transform.position.x >= this.maxX || this.transform.position.x <= this.minX))
+		if (this.transform.position.x >= this.maxX || this.transform.position.x <= this.minX)
 		{
 			this.randomX = -this.randomX;
 		}
-		if ((this.transform.position.y >= this.maxY || this.transform.position.y <= this.minY))
+		if (this.transform.position.y >= this.maxY || this.transform.position.y <= this.minY)
 		{
 			this.randomY = -this.randomY;
 		}
 		Vector3 vector = this.transform.position;
-		vector.x = Mathf.Clamp(this.transform.position.x, (float)this.minX, (float)this.maxX);
+		vector.x = Mathf.Clamp(this.transform.position.x, this.minX, this.maxX);
 		this.transform.position = vector;
 		vector = this.transform.position;
 		vector.y = Mathf.Clamp(this.transform.position.y, this.minY, this.maxY);
